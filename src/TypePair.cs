@@ -16,18 +16,25 @@ internal sealed class TypePair : ITerm
 
 	private ITerm ResolvedRight { get; }
 
+	private TypePair(ITerm left, ITerm right)
+	{
+		Left = left;
+		Right = right;
+		Kind = SymbolKind.Arrow;
+	}
+
 	public static TypePair Create(ITerm left, ITerm right)
 	{
-		 return null;
+		return new TypePair(left, right);
 	}
 
 	public bool Equals(ITerm other)
 	{
-		return false;
+		return other is TypePair pair && Left.Equals(pair.Left) && Right.Equals(pair.Right);
 	}
 
 	public sealed override string ToString()
 	{
-		 return null;
+		return $"({Left}, {Right})";
 	}
 }
